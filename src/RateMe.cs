@@ -54,11 +54,11 @@ public class RateMe : MonoBehaviour
 		// instead of the store.
 		if (this.Starval <= 2)
 		{
-			string escapedSubject = WWW.EscapeURL(this.subject);
+			string escapedSubject = Uri.EscapeDataString(this.subject);
 			this.body = "Please share your valuable feedback and suggestions so that we can improve the game.";
 			// The body is reset before escaping, so repeated taps never escape an already escaped
 			// string twice.
-			this.body = WWW.EscapeURL(this.body);
+			this.body = Uri.EscapeDataString(this.body);
 			Application.OpenURL(string.Concat(new string[]
 			{
 				"mailto:",
@@ -71,8 +71,11 @@ public class RateMe : MonoBehaviour
 		}
 		else
 		{
+#if !UNITY_ANDROID
 			Application.OpenURL("https://play.google.com/store/apps/details?id=" + this.BundleId);
+#else
 			Application.OpenURL("market://details?id=" + this.BundleId);
+#endif
 		}
 	}
 	public void OnDismiss()

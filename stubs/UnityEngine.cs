@@ -41,11 +41,4 @@ namespace UnityEngine
 			Console.WriteLine("OpenURL " + url);
 		}
 	}
-	public static class WWW
-	{
-		public static string EscapeURL(string s)
-		{
-			return System.Net.WebUtility.UrlEncode(s);
-		}
-	}
 }

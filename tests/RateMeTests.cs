@@ -36,7 +36,7 @@ public class RateMeTests
 	[Fact]
 	public void HighRatingOpensTheStore()
 	{
-		Assert.Contains("OpenURL market://details?id=com.example.game", Run("3", "rate"));
+		Assert.Contains("OpenURL https://play.google.com/store/apps/details?id=com.example.game", Run("3", "rate"));
 	}
 	[Fact]
 	public void DismissClosesTheDialog()
