@@ -28,7 +28,7 @@ public class RateMe : MonoBehaviour
 		this.RateButton.SetActive(true);
 		// The star's GameObject name must be a plain integer; int.Parse throws otherwise. The
 		// value also bounds the loops below, so it must not exceed StarSprites.Length.
-		this.Starval = int.Parse(((UnityEngine.Object)button).name);
+		this.Starval = int.Parse(button.name);
 		if (this.Starval <= 2)
 		{
 			this.BTSprite.sprite = this.ButtonSpries[0];
